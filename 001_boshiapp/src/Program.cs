@@ -37,11 +37,11 @@ namespace boshi_app
             else
             {
                 System.Console.WriteLine(outErr);
-                //標準エラー出力に「java」と「version」が含まれている場合、javaのversion情報を取得できたことになるので、
+                //標準エラー出力に「java」または「openjdk」と「version」が含まれている場合、javaのversion情報を取得できたことになるので、
                 //Javaはインストールされている。
                 //Javaがインストールされてない場合、「'java' は、内部コマンドまたは外部コマンド、
                 //操作可能なプログラムまたはバッチ ファイルとして認識されていません。」と表示される。
-                if (outErr.IndexOf("java") > -1 && outErr.IndexOf("version") > -1)
+                if ((outErr.IndexOf("java") > -1 || outErr.IndexOf("openjdk") > -1) && outErr.IndexOf("version") > -1)
                 {
                     //
                     // アプリ実行ファイルを探して起動

@@ -14,18 +14,18 @@ namespace test
             {
                 if (i == 0)
                 {
-                    post_data += "user_token=" + args[0];
+                    post_data += "user_token=" + Uri.EscapeDataString(args[0]);
                 }
                 else if(i==1)
                 {
-                    post_data += "&key=" + args[1];
+                    post_data += "&key=" + Uri.EscapeDataString(args[1]);
                 }
             }
             post_data += "&post_param=1";
             post_data += "&sharing_code=";
             post_data += "&return_url=";
 
-            // PostData must be a byte array; ASCII turns non-ASCII characters into '?'.
+            // PostData must be a byte array; the URL-encoded form data is plain ASCII.
             byte[] data = System.Text.Encoding.ASCII.GetBytes(post_data);
             // Each header line must end with CRLF.
             string ContentType = "Content-Type: application/x-www-form-urlencoded\r\n";
